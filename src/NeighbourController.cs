@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class NeighbourController : MonoBehaviour {
+	public Transform otherTarget;
+
+	public bool canReachToOtherTarget = false;
+}

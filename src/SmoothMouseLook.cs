@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class SmoothMouseLook : MonoBehaviour {
+	public float sensitivity = 3;
+}
