@@ -25,11 +25,11 @@ public class PlayerActions : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Does nothing unless isRockInHand is set. Nothing here clears that flag, so a second call can
-	/// start another throw.
+	/// Does nothing unless isRockInHand is set.
 	/// </summary>
 	public void ThrowCan() {
 		if (!isRockInHand) return;
+		isRockInHand = false;
 
 		weaponObj.GetComponent<Animation>().Stop();
 		weaponObj.GetComponent<Animation>().CrossFade("Fire", 0.15f, PlayMode.StopAll);
@@ -52,9 +52,7 @@ public class PlayerActions : MonoBehaviour {
 		actionObject.transform.GetChild(0).gameObject.layer = LayerMask.NameToLayer("Default");
 		actionObject.GetComponent<SphereCollider>().enabled = true;
 		actionObject.GetComponent<Rigidbody>().useGravity = true;
-		// Relative force turns transform.forward into local axes again, so the push direction is
-		// not plain world forward.
-		actionObject.GetComponent<Rigidbody>().AddRelativeForce(actionObject.transform.forward * force, ForceMode.Impulse);
+		actionObject.GetComponent<Rigidbody>().AddForce(actionObject.transform.forward * force, ForceMode.Impulse);
 
 		// NeighbourController only heads for otherTarget while canReachToOtherTarget is true.
 		affectiveObject.GetComponent<NeighbourController>().otherTarget = actionObject.transform;

@@ -70,8 +70,8 @@ namespace UnityEngine {
 		public bool useGravity;
 		public Vector3 velocity;
 
-		// Mass is 1 and there is no rotation here.
-		public void AddRelativeForce(Vector3 force, ForceMode mode) {
+		// Mass is 1 here.
+		public void AddForce(Vector3 force, ForceMode mode) {
 			velocity += force;
 		}
 	}
