@@ -1,7 +1,6 @@
-// A plain stand-in for Unity, which this machine lacks: only what the scripts and the example call.
+// A plain stand-in for Unity: only what the scripts and the example call.
 global using Vector3 = System.Numerics.Vector3;
 global using Mathf = System.MathF;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 
@@ -15,7 +14,7 @@ namespace UnityEngine {
 
 	public class MonoBehaviour : Component {
 		// Waits take no time here.
-		public void StartCoroutine(IEnumerator routine) {
+		public void StartCoroutine(System.Collections.IEnumerator routine) {
 			while (routine.MoveNext()) { }
 		}
 	}
@@ -25,7 +24,6 @@ namespace UnityEngine {
 		public Transform transform;
 		public int layer;
 		public bool activeSelf = true;
-
 		public GameObject() => transform = AddComponent<Transform>();
 
 		public T AddComponent<T>() where T : Component, new() {
@@ -41,24 +39,17 @@ namespace UnityEngine {
 	public class Transform : Component {
 		Transform parentTransform;
 		List<Transform> children = new();
-		public Vector3 position;
-		public Vector3 forward = Vector3.UnitZ;
-
+		public Vector3 position, forward = Vector3.UnitZ;
 		public Transform parent {
 			get => parentTransform;
-			set {
-				parentTransform?.children.Remove(this);
-				(parentTransform = value)?.children.Add(this);
-			}
+			set { parentTransform?.children.Remove(this); (parentTransform = value)?.children.Add(this); }
 		}
-
 		public Transform GetChild(int index) => children[index];
 	}
 
 	public enum PlayMode { StopAll }
 	public enum ForceMode { Impulse }
 
-	// Nothing is drawn here.
 	public class Animation : Component {
 		public void Stop() { }
 		public void CrossFade(string name, float fadeLength, PlayMode mode) { }
@@ -69,22 +60,17 @@ namespace UnityEngine {
 	public class Rigidbody : Component {
 		public bool useGravity;
 		public Vector3 velocity;
-
 		// Mass is 1 here.
-		public void AddForce(Vector3 force, ForceMode mode) {
-			velocity += force;
-		}
+		public void AddForce(Vector3 force, ForceMode mode) => velocity += force;
 	}
 
-	public class WaitForSeconds {
-		public WaitForSeconds(float seconds) { }
-	}
+	public class WaitForSeconds { public WaitForSeconds(float seconds) { } }
 
 	public static class LayerMask {
 		public static int NameToLayer(string name) => name == "Default" ? 0 : -1;
 	}
 
-	// A file named by its key keeps each value to the next start.
+	// Each value lasts in a file named by its key.
 	public static class PlayerPrefs {
 		public static float GetFloat(string key, float defaultValue) => File.Exists(key) ? float.Parse(File.ReadAllText(key)) : defaultValue;
 		public static void SetFloat(string key, float value) => File.WriteAllText(key, value.ToString());
@@ -92,7 +78,5 @@ namespace UnityEngine {
 }
 
 namespace UnityEngine.UI {
-	public class Slider : Component {
-		public float value;
-	}
+	public class Slider : Component { public float value; }
 }
